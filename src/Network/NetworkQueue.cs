@@ -947,7 +947,7 @@ namespace Com.Garvetro.Rdcframework.Network {
 				// matching the signature.
 				JValue* __args = stackalloc JValue [1];
 				// A null error is sent to Java as a null reference.
-				__args [0] = new JValue (error == null ? IntPtr.Zero : ((global::Java.Lang.Object) error).Handle);
+				__args [0] = new JValue (error == null ? IntPtr.Zero : error.Handle);
 				JNIEnv.CallVoidMethod (Handle, id_onError_Ljava_lang_Exception_, __args);
 			}
 
@@ -1077,7 +1077,7 @@ namespace Com.Garvetro.Rdcframework.Network {
 				if (id_onError_Ljava_lang_Exception_ == IntPtr.Zero)
 					id_onError_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "onError", "(Ljava/lang/Exception;)V");
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (error == null ? IntPtr.Zero : ((global::Java.Lang.Object) error).Handle);
+				__args [0] = new JValue (error == null ? IntPtr.Zero : error.Handle);
 				JNIEnv.CallVoidMethod (Handle, id_onError_Ljava_lang_Exception_, __args);
 			}
 
@@ -1208,7 +1208,7 @@ namespace Com.Garvetro.Rdcframework.Network {
 				if (id_onError_Ljava_lang_Exception_ == IntPtr.Zero)
 					id_onError_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "onError", "(Ljava/lang/Exception;)V");
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (error == null ? IntPtr.Zero : ((global::Java.Lang.Object) error).Handle);
+				__args [0] = new JValue (error == null ? IntPtr.Zero : error.Handle);
 				JNIEnv.CallVoidMethod (Handle, id_onError_Ljava_lang_Exception_, __args);
 			}
 

@@ -4,7 +4,7 @@ using Com.Garvetro.Rdcframework.Model;
 
 namespace Com.Garvetro.Rdcframework.Viewmodel
 {
-    public partial class DepositViewModel
+    public unsafe partial class DepositViewModel
     {
         /// <summary>
         /// Unlike the other getters, this returns a DepositItem rather than a LiveData wrapper. A

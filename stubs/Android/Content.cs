@@ -1,0 +1,14 @@
+// Stand-in for Mono.Android's Android.Content.Context; the Java side is in stubs/java.
+using System;
+using Android.Runtime;
+
+namespace Android.Content
+{
+	[Register ("android/content/Context", DoNotGenerateAcw = true)]
+	public class Context : Java.Lang.Object
+	{
+		public Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+	}
+}

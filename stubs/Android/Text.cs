@@ -1,0 +1,53 @@
+// Stand-in for Mono.Android's Android.Text types; the Java side is in stubs/java.
+using System;
+using Android.Runtime;
+
+namespace Android.Text
+{
+	[Register ("android/text/SpannableStringBuilder", DoNotGenerateAcw = true)]
+	public class SpannableStringBuilder : Java.Lang.Object, Java.Lang.ICharSequence
+	{
+		public SpannableStringBuilder (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+	}
+
+	[Register ("android/text/Layout", DoNotGenerateAcw = true)]
+	public abstract class Layout : Java.Lang.Object
+	{
+		protected Layout (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+	}
+
+	[Register ("android/text/TextPaint", DoNotGenerateAcw = true)]
+	public class TextPaint : Android.Graphics.Paint
+	{
+		public TextPaint (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+	}
+	[Register ("android/text/Layout", DoNotGenerateAcw = true)]
+	sealed class LayoutInvoker : Layout
+	{
+		public LayoutInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+	}
+}
+
+namespace Android.Text.Style
+{
+	[Register ("android/text/style/ParagraphStyle", "", "")]
+	public interface IParagraphStyle : IJavaObject
+	{
+	}
+
+	[Register ("android/text/style/LeadingMarginSpan", "", "")]
+	public interface ILeadingMarginSpan : IParagraphStyle
+	{
+		void DrawLeadingMargin (Android.Graphics.Canvas? c, Android.Graphics.Paint? p, int x, int dir, int top, int baseline, int bottom,
+				Java.Lang.ICharSequence? text, int start, int end, bool first, Android.Text.Layout? layout);
+		int GetLeadingMargin (bool first);
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for Mono.Android's Android.Widget.PopupWindow; the Java side is in stubs/java.
+using System;
+using Android.Runtime;
+
+namespace Android.Widget
+{
+	[Register ("android/widget/PopupWindow", DoNotGenerateAcw = true)]
+	public class PopupWindow : Java.Lang.Object
+	{
+		public PopupWindow (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+	}
+}

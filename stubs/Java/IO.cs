@@ -1,0 +1,14 @@
+// Stand-in for Mono.Android's Java.IO.File; the Java side is in stubs/java.
+using System;
+using Android.Runtime;
+
+namespace Java.IO
+{
+	[Register ("java/io/File", DoNotGenerateAcw = true)]
+	public class File : Java.Lang.Object
+	{
+		public File (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+	}
+}
