@@ -10,5 +10,10 @@ namespace Android.Content
 		public Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
+
+		/// <summary>A new application context (what Android hands an app).</summary>
+		public Context () : base (StandIn.Jvm.Handle (new android.content.Context ()), JniHandleOwnership.TransferLocalRef)
+		{
+		}
 	}
 }

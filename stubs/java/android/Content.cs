@@ -1,0 +1,97 @@
+// Java side (stand-in) of android.content.Context and SharedPreferences: a context keeps its
+// preference files in memory, one per name.
+using System.Collections.Generic;
+
+namespace android.content
+{
+	public class Context
+	{
+		readonly Dictionary<string, SharedPreferences> preferences = new ();
+
+		public virtual Context getApplicationContext () => this;
+
+		public virtual SharedPreferences getSharedPreferences (string name, int mode)
+		{
+			lock (preferences) {
+				if (!preferences.TryGetValue (name, out var file))
+					preferences [name] = file = new android.app.SharedPreferencesImpl ();
+				return file;
+			}
+		}
+	}
+
+	public interface SharedPreferences
+	{
+		string? getString (string key, string? defValue);
+		bool getBoolean (string key, bool defValue);
+		bool contains (string key);
+		Editor edit ();
+
+		public interface Editor
+		{
+			Editor putString (string key, string? value);
+			Editor putBoolean (string key, bool value);
+			Editor remove (string key);
+			void apply ();
+			bool commit ();
+		}
+	}
+}
+
+namespace android.app
+{
+	using android.content;
+
+	public sealed class SharedPreferencesImpl : SharedPreferences
+	{
+		readonly Dictionary<string, object?> values = new ();
+
+		public string? getString (string key, string? defValue)
+		{
+			lock (values)
+				return values.TryGetValue (key, out var v) ? (string?) v : defValue;
+		}
+
+		public bool getBoolean (string key, bool defValue)
+		{
+			lock (values)
+				return values.TryGetValue (key, out var v) ? (bool) v! : defValue;
+		}
+
+		public bool contains (string key)
+		{
+			lock (values)
+				return values.ContainsKey (key);
+		}
+
+		public SharedPreferences.Editor edit () => new EditorImpl (this);
+
+		sealed class EditorImpl : SharedPreferences.Editor
+		{
+			readonly SharedPreferencesImpl file;
+			readonly Dictionary<string, object?> changes = new ();
+			readonly HashSet<string> removals = new ();
+
+			public EditorImpl (SharedPreferencesImpl file)
+			{
+				this.file = file;
+			}
+
+			public SharedPreferences.Editor putString (string key, string? value) { changes [key] = value; return this; }
+			public SharedPreferences.Editor putBoolean (string key, bool value) { changes [key] = value; return this; }
+			public SharedPreferences.Editor remove (string key) { removals.Add (key); return this; }
+			public void apply () => commit ();
+
+			public bool commit ()
+			{
+				lock (file.values) {
+					foreach (var key in removals)
+						file.values.Remove (key);
+					foreach (var change in changes)
+						file.values [change.Key] = change.Value;
+				}
+				return true;
+			}
+		}
+	}
+}
