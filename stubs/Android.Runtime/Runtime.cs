@@ -101,6 +101,13 @@ namespace Android.Runtime
 		public static IntPtr GetMethodID (IntPtr klass, string name, string signature) =>
 			Jvm.MethodId (((java.lang.Class) Handles.Get (klass)!).Type, name, signature);
 
+		public static unsafe IntPtr CreateInstance (string jniClassName, string signature, params JValue [] constructorParameters)
+		{
+			var ctor = Classes.Constructor (Classes.FindOrThrow (jniClassName), signature);
+			fixed (JValue* args = constructorParameters)
+				return Handles.New (Jvm.Invoke (ctor, null, Jvm.Decode (ctor.GetParameters (), args)));
+		}
+
 		static unsafe object? Call (IntPtr handle, IntPtr method, JValue* args)
 		{
 			var m = Jvm.MethodOf (method);

@@ -7,6 +7,8 @@ namespace Android.Content
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
 	public class Context : Java.Lang.Object
 	{
+		public const string SensorService = "sensor";
+
 		public Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
@@ -15,5 +17,8 @@ namespace Android.Content
 		public Context () : base (StandIn.Jvm.Handle (new android.content.Context ()), JniHandleOwnership.TransferLocalRef)
 		{
 		}
+
+		public virtual Java.Lang.Object? GetSystemService (string name) =>
+			StandIn.Jvm.Peer<Java.Lang.Object> (((android.content.Context) StandIn.Jvm.Java (this)!).getSystemService (name));
 	}
 }

@@ -12,6 +12,21 @@ namespace Android.Hardware
 		}
 	}
 
+	[Register ("android/hardware/SensorManager", DoNotGenerateAcw = true)]
+	public class SensorManager : Java.Lang.Object
+	{
+		protected SensorManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		android.hardware.SensorManager Java => (android.hardware.SensorManager) StandIn.Jvm.Java (this)!;
+
+		public virtual Sensor? GetDefaultSensor (SensorType type) => StandIn.Jvm.Peer<Sensor> (Java.getDefaultSensor ((int) type));
+
+		/// <summary>Stand-in only: the platform delivers an accelerometer reading (x, y, z in m/s²) to the registered listeners.</summary>
+		public void Deliver (params float [] values) => Java.deliver (values);
+	}
+
 	[Register ("android/hardware/SensorEvent", DoNotGenerateAcw = true)]
 	public class SensorEvent : Java.Lang.Object
 	{
@@ -23,6 +38,11 @@ namespace Android.Hardware
 
 namespace Android.Hardware
 {
+	public enum SensorType
+	{
+		Accelerometer = 1,
+	}
+
 	public enum SensorStatus
 	{
 		NoContact = -1,

@@ -6,9 +6,14 @@ namespace android.content
 {
 	public class Context
 	{
+		public const string SENSOR_SERVICE = "sensor";
+
 		readonly Dictionary<string, SharedPreferences> preferences = new ();
+		readonly android.hardware.SensorManager sensors = new ();
 
 		public virtual Context getApplicationContext () => this;
+
+		public virtual object? getSystemService (string name) => name == SENSOR_SERVICE ? sensors : null;
 
 		public virtual SharedPreferences getSharedPreferences (string name, int mode)
 		{
