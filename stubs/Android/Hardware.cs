@@ -19,12 +19,12 @@ namespace Android.Hardware
 		{
 		}
 
-		android.hardware.SensorManager Java => (android.hardware.SensorManager) StandIn.Jvm.Java (this)!;
+		android.hardware.SensorManager JavaSide => (android.hardware.SensorManager) StandIn.Jvm.Java (this)!;
 
-		public virtual Sensor? GetDefaultSensor (SensorType type) => StandIn.Jvm.Peer<Sensor> (Java.getDefaultSensor ((int) type));
+		public virtual Sensor? GetDefaultSensor (SensorType type) => StandIn.Jvm.Peer<Sensor> (JavaSide.getDefaultSensor ((int) type));
 
 		/// <summary>Stand-in only: the platform delivers an accelerometer reading (x, y, z in m/s²) to the registered listeners.</summary>
-		public void Deliver (params float [] values) => Java.deliver (values);
+		public void Deliver (params float [] values) => JavaSide.deliver (values);
 	}
 
 	[Register ("android/hardware/SensorEvent", DoNotGenerateAcw = true)]
