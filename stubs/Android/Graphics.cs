@@ -50,6 +50,14 @@ namespace Android.Graphics
 		public Canvas (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
+
+		public Canvas () : base (StandIn.Jvm.Handle (new android.graphics.Canvas ()), JniHandleOwnership.TransferLocalRef)
+		{
+		}
+
+		/// <summary>Stand-in only: what was drawn, in order (Text is null for a line; X2, Y2 end the line or the text's run).</summary>
+		public (string? Text, float X, float Y, float X2, float Y2, int Color) [] Drawn =>
+			((android.graphics.Canvas) StandIn.Jvm.Java (this)!).drawn.ToArray ();
 	}
 
 	[Register ("android/graphics/Paint", DoNotGenerateAcw = true)]
@@ -58,5 +66,33 @@ namespace Android.Graphics
 		public Paint (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
+
+		public Paint () : base (StandIn.Jvm.Handle (new android.graphics.Paint ()), JniHandleOwnership.TransferLocalRef)
+		{
+		}
+
+		android.graphics.Paint JavaPaint => (android.graphics.Paint) StandIn.Jvm.Java (this)!;
+
+		public Color Color {
+			get => new Color (JavaPaint.getColor ());
+			set => JavaPaint.setColor (value.ToArgb ());
+		}
+
+		public float TextSize {
+			get => JavaPaint.getTextSize ();
+			set => JavaPaint.setTextSize (value);
+		}
+	}
+
+	public struct Color
+	{
+		readonly int argb;
+
+		public Color (int argb)
+		{
+			this.argb = argb;
+		}
+
+		public int ToArgb () => argb;
 	}
 }

@@ -26,6 +26,10 @@ namespace Android.Text
 		public TextPaint (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
+
+		public TextPaint () : base (StandIn.Jvm.Handle (new android.text.TextPaint ()), JniHandleOwnership.TransferLocalRef)
+		{
+		}
 	}
 	[Register ("android/text/Layout", DoNotGenerateAcw = true)]
 	sealed class LayoutInvoker : Layout

@@ -10,6 +10,21 @@ namespace Android.Views
 		public View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
+
+		public View (Android.Content.Context? context)
+			: base (StandIn.Jvm.Handle (new android.view.View ((android.content.Context) StandIn.Jvm.Java (context)!)), JniHandleOwnership.TransferLocalRef)
+		{
+		}
+
+		android.view.View JavaView => (android.view.View) StandIn.Jvm.Java (this)!;
+
+		public int Width => JavaView.getWidth ();
+
+		public int Height => JavaView.getHeight ();
+
+		public void Layout (int l, int t, int r, int b) => JavaView.layout (l, t, r, b);
+
+		public void GetLocationOnScreen (int [] outLocation) => JavaView.getLocationOnScreen (outLocation);
 	}
 }
 

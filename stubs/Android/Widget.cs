@@ -10,5 +10,13 @@ namespace Android.Widget
 		public PopupWindow (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
+
+		android.widget.PopupWindow JavaPopup => (android.widget.PopupWindow) StandIn.Jvm.Java (this)!;
+
+		public bool IsShowing => JavaPopup.isShowing ();
+
+		public Android.Views.View? ContentView => StandIn.Jvm.Peer<Android.Views.View> (JavaPopup.getContentView ());
+
+		public void Dismiss () => JavaPopup.dismiss ();
 	}
 }
