@@ -36,21 +36,12 @@ public class TooltipTests
 	}
 
 	[Fact]
-	public void BuilderChainBuildsATooltipShownAboveItsAnchor ()
+	public void BuilderChainBuildsATooltipThatShowsAboveAnAnchor ()
 	{
 		var context = new Context ();
-
 		var tooltip = Builder (context).SetAnchor (Anchor (context)).Build ();
-
-		AssertAboveAnchor (tooltip);
-		tooltip.Dismiss ();
-	}
-
-	[Fact]
-	public void ShowAboveAnchorShowsItAndMarksItVisible ()
-	{
-		var context = new Context ();
-		var tooltip = Builder (context).Build ();
+		// Sized to the longer text: 50 characters of a 14 px paint, plus 16 px padding on each side.
+		Assert.Equal (50 * 7 + 32, tooltip.ContentView!.Width);
 		Assert.False (tooltip.IsShowing);
 
 		tooltip.ShowAboveAnchor (Anchor (context));

@@ -3,10 +3,9 @@
 // (a 14 px text paint) plus 16 px padding around it, and two lines high; shown above an anchor, its
 // bottom touches the anchor's top and its pointer, at pointerPosition (0..1, default 0.5) of its
 // width, sits over the anchor's centre. Dismissing a shown tooltip records its associated preference
-// as true in the application context's SharedPreferences file "RDCTooltips" ("already shown").
+// as true in the application context's SharedPreferences file RDCSettings ("already shown").
 // The colours and left drawable would style the content's own views, which this stand-in has not,
-// so they are not kept. The builder's setters store their value; build() makes the tooltip and
-// shows it above the builder's anchor, when one was set.
+// so they are not kept. The builder's setters store their value; build() makes the tooltip.
 using System;
 using android.content;
 using android.view;
@@ -15,7 +14,7 @@ namespace com.garvetro.rdcframework.dialogs
 {
 	public class Tooltip : android.widget.PopupWindow
 	{
-		const string Preferences = "RDCTooltips";
+		const string Preferences = "RDCSettings";
 		const int Padding = 16;
 		static volatile bool visible;
 
@@ -93,11 +92,8 @@ namespace com.garvetro.rdcframework.dialogs
 
 			public Tooltip build ()
 			{
-				var tooltip = new Tooltip (new View (context), context, messageText, dismissalText, messageColor, dismissalColor,
+				return new Tooltip (new View (context), context, messageText, dismissalText, messageColor, dismissalColor,
 					tooltipColor, leftDrawableId, pointerPosition, associatedPreference);
-				if (anchor != null)
-					tooltip.showAboveAnchor (anchor);
-				return tooltip;
 			}
 		}
 	}
