@@ -10,5 +10,9 @@ namespace Java.IO
 		public File (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
+
+		public File (string pathname) : base (StandIn.Jvm.Handle (new java.io.File (pathname)), JniHandleOwnership.TransferLocalRef)
+		{
+		}
 	}
 }
