@@ -1,6 +1,7 @@
 // Java side (stand-in) of javax.net.ssl.HttpsURLConnection and java.security.cert.Certificate: an
 // HTTPS connection keeps the certificate chain its server presented (leaf first, each as its
-// X.509 DER bytes). Choice: the chain is checked as the platform checks it (no trust-all).
+// X.509 DER bytes). Choice: the chain is checked as the platform checks it (no trust-all); a
+// rejected chain fails the request but is still kept.
 using System.Linq;
 using System.Net.Http;
 using System.Net.Security;
