@@ -18,6 +18,8 @@ namespace AndroidX.Lifecycle
 		protected LiveData (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
+
+		public Java.Lang.Object? Value => StandIn.Jvm.Peer<Java.Lang.Object> (((androidx.lifecycle.LiveData) StandIn.Jvm.Java (this)!).getValue ());
 	}
 
 	[Register ("androidx/lifecycle/MutableLiveData", DoNotGenerateAcw = true)]

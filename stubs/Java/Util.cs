@@ -10,6 +10,12 @@ namespace Java.Util
 		public Date (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
+
+		public Date (long date) : base (StandIn.Jvm.Handle (new java.util.Date (date)), JniHandleOwnership.TransferLocalRef)
+		{
+		}
+
+		public long Time => ((java.util.Date) StandIn.Jvm.Java (this)!).getTime ();
 	}
 
 	[Register ("java/util/UUID", DoNotGenerateAcw = true)]
