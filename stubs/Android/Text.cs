@@ -1,5 +1,6 @@
 // Stand-in for Mono.Android's Android.Text types; the Java side is in stubs/java.
 using System;
+using System.Linq;
 using Android.Runtime;
 
 namespace Android.Text
@@ -10,6 +11,15 @@ namespace Android.Text
 		public SpannableStringBuilder (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
+
+		android.text.SpannableStringBuilder JavaText => (android.text.SpannableStringBuilder) StandIn.Jvm.Java (this)!;
+
+		public virtual Java.Lang.Object? []? GetSpans (int queryStart, int queryEnd, Java.Lang.Class? kind) =>
+			JavaText.getSpans (queryStart, queryEnd, (java.lang.Class) StandIn.Jvm.Java (kind)!).Select (StandIn.Jvm.Peer<Java.Lang.Object>).ToArray ();
+
+		public virtual int GetSpanStart (Java.Lang.Object? what) => JavaText.getSpanStart (StandIn.Jvm.Java (what)!);
+
+		public virtual int GetSpanEnd (Java.Lang.Object? what) => JavaText.getSpanEnd (StandIn.Jvm.Java (what)!);
 	}
 
 	[Register ("android/text/Layout", DoNotGenerateAcw = true)]

@@ -118,6 +118,8 @@ namespace Java.Lang
 		}
 
 		public string Name => StandIn.Classes.JniName (((java.lang.Class) Jvm.Java (this)!).Type).Replace ('/', '.');
+
+		public static Class FromType (System.Type type) => new (Jvm.Handle (StandIn.Classes.ClassOf (Jvm.JavaClassFor (type))), JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]

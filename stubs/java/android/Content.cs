@@ -1,5 +1,5 @@
-// Java side (stand-in) of android.content.Context and SharedPreferences: a context keeps its
-// preference files in memory, one per name.
+// Java side (stand-in) of android.content.Context, Intent and SharedPreferences: a context keeps its
+// preference files in memory, one per name; an intent carries its extras (boolean and int ones).
 using System.Collections.Generic;
 
 namespace android.content
@@ -22,6 +22,25 @@ namespace android.content
 					preferences [name] = file = new android.app.SharedPreferencesImpl ();
 				return file;
 			}
+		}
+	}
+
+	public class Intent
+	{
+		readonly Dictionary<string, object> extras = new ();
+
+		public Intent putExtra (string name, bool value) => Put (name, value);
+
+		public Intent putExtra (string name, int value) => Put (name, value);
+
+		public bool getBooleanExtra (string name, bool defaultValue) => extras.TryGetValue (name, out var v) && v is bool b ? b : defaultValue;
+
+		public int getIntExtra (string name, int defaultValue) => extras.TryGetValue (name, out var v) && v is int i ? i : defaultValue;
+
+		Intent Put (string name, object value)
+		{
+			extras [name] = value;
+			return this;
 		}
 	}
 

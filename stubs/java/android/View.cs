@@ -1,6 +1,7 @@
-// Java side (stand-in) of android.view.View, android.util.AttributeSet and android.widget.PopupWindow.
-// Nothing is on a screen here: a view is placed by layout(), and a view with no parent is at its
-// own left/top on screen; a shown popup places its content view at the location it is shown at.
+// Java side (stand-in) of android.view.View, android.util.AttributeSet, android.widget.PopupWindow
+// and Toast. Nothing is on a screen here: a view is placed by layout(), and a view with no parent is
+// at its own left/top on screen; a shown popup places its content view at the location it is shown
+// at; a shown toast's text is added to Toast.shown, the toasts shown so far, oldest first.
 namespace android.view
 {
 	public class View
@@ -70,5 +71,27 @@ namespace android.widget
 		}
 
 		public virtual void dismiss () => showing = false;
+	}
+
+	public class Toast
+	{
+		public const int LENGTH_SHORT = 0;
+		public const int LENGTH_LONG = 1;
+		public static readonly System.Collections.Generic.List<string> shown = new ();
+
+		readonly string text;
+
+		Toast (string text)
+		{
+			this.text = text;
+		}
+
+		public static Toast makeText (android.content.Context? context, string text, int duration) => new (text);
+
+		public void show ()
+		{
+			lock (shown)
+				shown.Add (text);
+		}
 	}
 }
