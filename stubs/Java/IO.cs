@@ -14,5 +14,7 @@ namespace Java.IO
 		public File (string pathname) : base (StandIn.Jvm.Handle (new java.io.File (pathname)), JniHandleOwnership.TransferLocalRef)
 		{
 		}
+
+		public virtual string Path => ((java.io.File) StandIn.Jvm.Java (this)!).getPath ();
 	}
 }

@@ -10,5 +10,9 @@ namespace Org.Json
 		public JSONObject (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
+
+		public virtual string GetString (string name) => ((org.json.JSONObject) StandIn.Jvm.Java (this)!).getString (name);
+
+		public virtual long GetLong (string name) => ((org.json.JSONObject) StandIn.Jvm.Java (this)!).getLong (name);
 	}
 }

@@ -10,6 +10,12 @@ namespace Java.Net
 		public URL (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
+
+		public URL (string spec) : base (StandIn.Jvm.Handle (new java.net.URL (spec)), JniHandleOwnership.TransferLocalRef)
+		{
+		}
+
+		public URLConnection? OpenConnection () => StandIn.Jvm.Peer<URLConnection> (((java.net.URL) StandIn.Jvm.Java (this)!).openConnection ());
 	}
 
 	[Register ("java/net/URLConnection", DoNotGenerateAcw = true)]
@@ -18,6 +24,8 @@ namespace Java.Net
 		protected URLConnection (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
+
+		public abstract void Connect ();
 	}
 	[Register ("java/net/URLConnection", DoNotGenerateAcw = true)]
 	sealed class URLConnectionInvoker : URLConnection
@@ -25,5 +33,7 @@ namespace Java.Net
 		public URLConnectionInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
+
+		public override void Connect () => ((java.net.URLConnection) StandIn.Jvm.Java (this)!).connect ();
 	}
 }

@@ -17,5 +17,7 @@ namespace Javax.Net.Ssl
 		public HttpsURLConnectionInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
+
+		public override void Connect () => ((java.net.URLConnection) StandIn.Jvm.Java (this)!).connect ();
 	}
 }

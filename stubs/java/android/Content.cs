@@ -1,5 +1,6 @@
 // Java side (stand-in) of android.content.Context and SharedPreferences: a context keeps its
-// preference files in memory, one per name.
+// preference files in memory, one per name; its cache folder is a new temporary folder, made on
+// first use.
 using System.Collections.Generic;
 
 namespace android.content
@@ -10,10 +11,17 @@ namespace android.content
 
 		readonly Dictionary<string, SharedPreferences> preferences = new ();
 		readonly android.hardware.SensorManager sensors = new ();
+		java.io.File? cacheDir;
 
 		public virtual Context getApplicationContext () => this;
 
 		public virtual object? getSystemService (string name) => name == SENSOR_SERVICE ? sensors : null;
+
+		public virtual java.io.File getCacheDir ()
+		{
+			lock (preferences)
+				return cacheDir ??= new java.io.File (System.IO.Directory.CreateTempSubdirectory ("cache").FullName);
+		}
 
 		public virtual SharedPreferences getSharedPreferences (string name, int mode)
 		{
