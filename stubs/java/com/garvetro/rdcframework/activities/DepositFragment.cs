@@ -26,11 +26,6 @@ namespace com.garvetro.rdcframework.activities
 
 	public class DepositFragment : androidx.fragment.app.Fragment, DepositFragmentInterface
 	{
-		// The values of RDCConstants' RDC_INTENT_EXTRA_DEPOSIT_ISFRONT, _CAPTURE_AUTO_MODE and _SELECTED_ITEM.
-		const string ExtraIsFront = "com.garvetro.deposit.isFront";
-		const string ExtraAutoMode = "com.garvetro.deposit.autoMode";
-		const string ExtraSelectedItem = "com.garvetro.deposit.selectedItemIndex";
-
 		public ActivityResultLauncher? cameraActivityResultLauncher = new ();
 		public ActivityResultLauncher? depositSubmitActivityResultLauncher = new ();
 		readonly DepositViewModel viewModel = new ();
@@ -42,8 +37,8 @@ namespace com.garvetro.rdcframework.activities
 		public virtual void showCamera (bool isFront, bool autoMode)
 		{
 			int selected = ((java.lang.Integer) viewModel.getSelectedItemIndex ().getValue ()!).intValue ();
-			cameraActivityResultLauncher!.launch (new Intent ().putExtra (ExtraIsFront, isFront).putExtra (ExtraAutoMode, autoMode)
-				.putExtra (ExtraSelectedItem, selected));
+			cameraActivityResultLauncher!.launch (new Intent ().putExtra (RDCConstants.RDC_INTENT_EXTRA_DEPOSIT_ISFRONT, isFront).putExtra (RDCConstants.RDC_INTENT_EXTRA_DEPOSIT_CAPTURE_AUTO_MODE, autoMode)
+				.putExtra (RDCConstants.RDC_INTENT_EXTRA_DEPOSIT_SELECTED_ITEM, selected));
 		}
 
 		public virtual void takePhotos ()

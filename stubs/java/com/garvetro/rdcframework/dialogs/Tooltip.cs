@@ -14,7 +14,6 @@ namespace com.garvetro.rdcframework.dialogs
 {
 	public class Tooltip : android.widget.PopupWindow
 	{
-		const string Preferences = "RDCSettings";
 		const int Padding = 16;
 		static volatile bool visible;
 
@@ -34,7 +33,7 @@ namespace com.garvetro.rdcframework.dialogs
 			contentView.layout (0, 0, (int) text + 2 * Padding, (int) (2 * paint.getTextSize ()) + 2 * Padding);
 		}
 
-		static SharedPreferences Prefs (Context context) => context.getApplicationContext ().getSharedPreferences (Preferences, 0);
+		static SharedPreferences Prefs (Context context) => context.getApplicationContext ().getSharedPreferences (RDCConstants.RDC_SETTINGS_FILE, 0);
 
 		public static bool isTooltipVisible () => visible;
 

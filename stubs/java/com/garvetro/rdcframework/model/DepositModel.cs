@@ -76,7 +76,7 @@ namespace com.garvetro.rdcframework.model
 
 		// ---- settings ----
 
-		static android.content.SharedPreferences Settings () => applicationContext?.getSharedPreferences ("RDCSettings", 0) ?? memorySettings;
+		static android.content.SharedPreferences Settings () => applicationContext?.getSharedPreferences (RDCConstants.RDC_SETTINGS_FILE, 0) ?? memorySettings;
 
 		public string? getSetting (string key) => Settings ().getString (key, null);
 
@@ -258,7 +258,7 @@ namespace com.garvetro.rdcframework.model
 		}
 
 		void CountHeldForReview () => heldForReviewDepositCount.setValue (
-			new java.lang.Integer (database.Read (() => database.history.Values.Count (h => h.depositStatus == "Held for Review"))));
+			new java.lang.Integer (database.Read (() => database.history.Values.Count (h => h.depositStatus == RDCConstants.RDC_RDC_DEPOSIT_STATUS_HELD_FOR_REVIEW))));
 
 		sealed class Task (Action action) : java.lang.Runnable
 		{

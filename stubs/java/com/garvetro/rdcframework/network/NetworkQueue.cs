@@ -6,9 +6,8 @@
 // drops the operations not yet started (they call nothing back; a dropped item update no longer
 // counts as running); drain runs its Runnable on the main thread once the count is 0 (at once if
 // it is 0); release clears the queue it drops.
-// Sends: the URL is the model's serverURL + the setting under the send's key (the library's
-// RDCConstants values, inlined as Java inlines constants); with either missing, onError gets an
-// IllegalStateException on the main thread and nothing is sent. Otherwise the operation POSTs a
+// Sends: the URL is the model's serverURL + the setting under the send's RDCConstants key; with
+// either missing, onError gets an IllegalStateException on the main thread and nothing is sent. Otherwise the operation POSTs a
 // multipart form (fields "member", "depositId", "itemId", "accountNumber", "memo", "amount",
 // "amountCAR"; a null value is left out), reads the JSON answer, applies it to the model and posts
 // onSuccess; a non-2xx status (IOException with the answer's text), an unreadable or incomplete
@@ -141,18 +140,6 @@ namespace com.garvetro.rdcframework.network
 
 		// ---- sends ----
 
-		const string RegistrationQueryKey = "RDC_SETTING_URL_REGISTRATION_QUERY";
-		const string RegistrationGetEuaKey = "RDC_SETTING_URL_GET_EUA";
-		const string RegistrationAcceptKey = "RDC_SETTING_URL_REGISTRATION_ACCEPT";
-		const string DepositInitKey = "RDC_SETTING_URL_DEPOSIT_INIT";
-		const string DepositItemUpdateKey = "RDC_SETTING_URL_DEPOSIT_ITEM_UPDATE";
-		const string DepositItemDeleteKey = "RDC_SETTING_URL_DEPOSIT_ITEM_DELETE";
-		const string DepositCommitKey = "RDC_SETTING_URL_DEPOSIT_COMMIT";
-		const string DepositDeleteKey = "RDC_SETTING_URL_DEPOSIT_DELETE";
-		const string HistoryQueryKey = "RDC_SETTING_URL_HISTORY_QUERY";
-		const string HistoryReportKey = "RDC_SETTING_URL_HISTORY_REPORT";
-		const string ReviewReportKey = "RDC_SETTING_URL_REVIEW_REPORT";
-		const string ReviewDeleteKey = "RDC_SETTING_URL_REVIEW_DELETE";
 		const string PdfPrefix = "report-";
 
 		public interface NetworkQueueCallback
@@ -178,25 +165,25 @@ namespace com.garvetro.rdcframework.network
 		static string? CurrentMember () => (Model.getCurrentAccount ().getValue () as DepositAccount)?.member;
 
 		public virtual void sendRegistrationQuery (NetworkQueueCallback callback) =>
-			Post (RegistrationQueryKey, Fields (("member", CurrentMember ())), answer => {
+			Post (RDCConstants.RDC_SETTING_REGISTRATION_QUERY_PATH, Fields (("member", CurrentMember ())), answer => {
 				Model.registrationStatus = DepositModel.RDCRegistrationStatus.valueOf (answer.getString ("status"));
 				return callback.onSuccess;
 			}, callback.onError);
 
 		public virtual void sendRegistrationGetEUA (NetworkQueueCallback callback) =>
-			Post (RegistrationGetEuaKey, Fields (("member", CurrentMember ())), answer => {
+			Post (RDCConstants.RDC_SETTING_REGISTRATION_GET_EUA_PATH, Fields (("member", CurrentMember ())), answer => {
 				Model.htmlContent = answer.getString ("html");
 				return callback.onSuccess;
 			}, callback.onError);
 
 		public virtual void sendRegistrationAccept (NetworkQueueCallback callback) =>
-			Post (RegistrationAcceptKey, Fields (("member", CurrentMember ())), answer => {
+			Post (RDCConstants.RDC_SETTING_REGISTRATION_ACCEPT_PATH, Fields (("member", CurrentMember ())), answer => {
 				Model.registrationStatus = DepositModel.RDCRegistrationStatus.valueOf (answer.getString ("status"));
 				return callback.onSuccess;
 			}, callback.onError);
 
 		public virtual void sendDepositInit (Deposit deposit, NetworkQueueCallback callback) =>
-			Post (DepositInitKey, Fields (("member", deposit.member),
+			Post (RDCConstants.RDC_SETTING_DEPOSIT_INIT_PATH, Fields (("member", deposit.member),
 				("accountNumber", (Model.getCurrentAccount ().getValue () as DepositAccount)?.accountNumber), ("memo", deposit.memo)), answer => {
 				Model.depositId = deposit.depositId = answer.getLong ("depositId");
 				Model.updateDeposit (deposit);
@@ -210,7 +197,7 @@ namespace com.garvetro.rdcframework.network
 			Jvm.Call ((Action<java.util.UUID, DepositItem>) addItemUpdate, guid, item);
 			var side = updateType == DepositItemUpdateOperation.RDCDepositItemUpdateOperationType.FRONT_IMAGE ? "front" :
 				updateType == DepositItemUpdateOperation.RDCDepositItemUpdateOperationType.BACK_IMAGE ? "back" : null;
-			Post (DepositItemUpdateKey, form => {
+			Post (RDCConstants.RDC_SETTING_DEPOSIT_ITEM_UPDATE_PATH, form => {
 				Fields (("member", item.getMember ()), ("depositId", deposit.depositId), ("itemId", item.getItemId ()),
 					("amount", item.getAmount ()), ("amountCAR", item.getAmountCAR ())) (form);
 				if (side == null)
@@ -229,13 +216,13 @@ namespace com.garvetro.rdcframework.network
 		}
 
 		public virtual void sendDepositItemDelete (Deposit deposit, DepositItem item, NetworkQueueCallback callback) =>
-			Post (DepositItemDeleteKey, Fields (("member", item.getMember ()), ("depositId", deposit.depositId), ("itemId", item.getItemId ())),
+			Post (RDCConstants.RDC_SETTING_DEPOSIT_ITEM_DELETE_PATH, Fields (("member", item.getMember ()), ("depositId", deposit.depositId), ("itemId", item.getItemId ())),
 				answer => answer.getLong ("itemId") == item.getItemId () ? callback.onSuccess :
 					throw new org.json.JSONException ("the answer names another item: " + answer),
 				callback.onError);
 
 		public virtual void sendDepositCommit (Deposit deposit, NetworkQueueCallback callback) =>
-			Post (DepositCommitKey, Fields (("member", deposit.member), ("depositId", deposit.depositId)), answer => {
+			Post (RDCConstants.RDC_SETTING_DEPOSIT_COMMIT_PATH, Fields (("member", deposit.member), ("depositId", deposit.depositId)), answer => {
 				var model = Model;
 				model.depositDisposition = answer.getString ("disposition");
 				model.depositDispositionMessage = answer.getString ("message");
@@ -244,7 +231,7 @@ namespace com.garvetro.rdcframework.network
 			}, callback.onError);
 
 		public virtual void sendDepositDelete (Deposit deposit, NetworkQueueCallback callback) =>
-			Post (DepositDeleteKey, Fields (("member", deposit.member), ("depositId", deposit.depositId)), answer => {
+			Post (RDCConstants.RDC_SETTING_DEPOSIT_DELETE_PATH, Fields (("member", deposit.member), ("depositId", deposit.depositId)), answer => {
 				var model = Model;
 				if (model.depositId == answer.getLong ("depositId"))
 					model.depositId = 0;
@@ -254,7 +241,7 @@ namespace com.garvetro.rdcframework.network
 		public virtual void sendAuditQuery (NetworkQueueCallback callback)
 		{
 			var member = CurrentMember ();
-			Post (HistoryQueryKey, Fields (("member", member)), answer => {
+			Post (RDCConstants.RDC_SETTING_DEPOSIT_HISTORY_QUERY_PATH, Fields (("member", member)), answer => {
 				var rows = answer.getJSONArray ("history");
 				var history = new java.util.ArrayList ();
 				for (int i = 0; i < rows.length (); i++) {
@@ -272,11 +259,11 @@ namespace com.garvetro.rdcframework.network
 		}
 
 		public virtual void sendDepositReport (long depositId, string depositStatus, NetworkQueueCallbackWithResults callback) =>
-			Post (depositStatus == "Held for Review" ? ReviewReportKey : HistoryReportKey,
+			Post (depositStatus == RDCConstants.RDC_RDC_DEPOSIT_STATUS_HELD_FOR_REVIEW ? RDCConstants.RDC_SETTING_REVIEW_REPORT_PATH : RDCConstants.RDC_SETTING_HISTORY_REPORT_PATH,
 				Fields (("member", CurrentMember ()), ("depositId", depositId)), answer => () => callback.onSuccess (answer), callback.onError);
 
 		public virtual void sendHeldForReviewDelete (DepositAccount account, long depositId, NetworkQueueCallback callback) =>
-			Post (ReviewDeleteKey, Fields (("member", account.member), ("depositId", depositId)), answer => {
+			Post (RDCConstants.RDC_SETTING_REVIEW_DELETE_PATH, Fields (("member", account.member), ("depositId", depositId)), answer => {
 				Model.deleteDepositHistoryItem (account, answer.getLong ("depositId"));
 				return callback.onSuccess;
 			}, callback.onError);
