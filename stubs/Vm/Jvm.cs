@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using System.Runtime.ExceptionServices;
 using Android.Runtime;
 
 namespace StandIn
@@ -351,7 +350,7 @@ namespace StandIn
 
 		protected override object? Invoke (MethodInfo? targetMethod, object? []? args)
 		{
-			return Jvm.Dispatch (this, targetMethod, args ?? Array.Empty<object?> ());
+			return Jvm.Dispatch (this, targetMethod!, args ?? Array.Empty<object?> ());
 		}
 	}
 }
