@@ -40,7 +40,7 @@ namespace androidx.lifecycle
 		}
 
 		protected virtual void postValue (object? value) =>
-			android.os.Looper.getMainLooper ().Post (new Task (() => setValue (value)));
+			android.os.Looper.getMainLooper ().Post (new java.lang.Lambda (() => setValue (value)));
 
 		internal void Observe (Action<object?> observer)
 		{
@@ -53,11 +53,6 @@ namespace androidx.lifecycle
 		{
 			lock (observers)
 				observers.Remove (observer);
-		}
-
-		sealed class Task (Action action) : java.lang.Runnable
-		{
-			public void run () => action ();
 		}
 	}
 

@@ -155,6 +155,12 @@ namespace java.lang
 		char charAt (int index);
 	}
 
+	/// <summary>A Java lambda: a Runnable that runs a piece of the Java side.</summary>
+	sealed class Lambda (Action action) : Runnable
+	{
+		public void run () => action ();
+	}
+
 	/// <summary>A java.lang.String seen as a CharSequence.</summary>
 	sealed class StringSequence : CharSequence
 	{

@@ -219,12 +219,12 @@ namespace com.garvetro.rdcframework.model
 		public void getBitmap (DepositItem item, DepositItem.RDCImageType type, int thumbWidth, DepositItem.ImageBitmapCallback callback)
 		{
 			var executors = AppExecutors.getInstance ();
-			executors.imageProcessing ().execute (new Task (() => {
+			executors.imageProcessing ().execute (new java.lang.Lambda (() => {
 				var bytes = (byte []?) StandIn.Jvm.Call ((Func<DepositItem, DepositItem.RDCImageType, byte []?>) getImageSync, item, type);
 				var image = bytes == null ? null : android.graphics.BitmapFactory.decodeByteArray (bytes, 0, bytes.Length);
 				var thumb = image == null ? null :
 					new android.graphics.Bitmap (thumbWidth, (int) Math.Round ((double) thumbWidth * image.getHeight () / image.getWidth ()));
-				executors.mainThread ().execute (new Task (() => callback.callback (thumb)));
+				executors.mainThread ().execute (new java.lang.Lambda (() => callback.callback (thumb)));
 			}));
 		}
 
@@ -259,10 +259,5 @@ namespace com.garvetro.rdcframework.model
 
 		void CountHeldForReview () => heldForReviewDepositCount.setValue (
 			new java.lang.Integer (database.Read (() => database.history.Values.Count (h => h.depositStatus == RDCConstants.RDC_RDC_DEPOSIT_STATUS_HELD_FOR_REVIEW))));
-
-		sealed class Task (Action action) : java.lang.Runnable
-		{
-			public void run () => action ();
-		}
 	}
 }

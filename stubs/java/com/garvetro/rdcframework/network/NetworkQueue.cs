@@ -384,7 +384,7 @@ namespace com.garvetro.rdcframework.network
 				pending.Enqueue ((operation, dropped));
 				Jvm.Call ((Action) incrementOperationCount);
 			}
-			AppExecutors.getInstance ().networkIO ().execute (new Job (RunNext));
+			AppExecutors.getInstance ().networkIO ().execute (new java.lang.Lambda (RunNext));
 		}
 
 		void RunNext ()
@@ -407,11 +407,6 @@ namespace com.garvetro.rdcframework.network
 			}
 		}
 
-		static void OnMain (Action action) => AppExecutors.getInstance ().mainThread ().execute (new Job (action));
-
-		sealed class Job (Action action) : java.lang.Runnable
-		{
-			public void run () => action ();
-		}
+		static void OnMain (Action action) => AppExecutors.getInstance ().mainThread ().execute (new java.lang.Lambda (action));
 	}
 }
