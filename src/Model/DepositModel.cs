@@ -487,11 +487,11 @@ namespace Com.Garvetro.Rdcframework.Model
 
 
         public unsafe global::Android.Content.Context ApplicationContext {
-            [Register ("getApplicationContext", "()Landroid/content/Context;", "GetGetApplicationContextHandler")]
+            [Register ("getApplicationContext", "()Landroid/content/Context;", "")]
             get {
-                // This value is read through the Java getter rather than a field, so a managed
-                // subclass that overrides it is honoured.
-                return global::Java.Lang.Object.GetObject<global::Android.Content.Context> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getApplicationContext.()Landroid/content/Context;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                // Like the setter, the Java getter is static, so the value is read from the Java
+                // class as a whole.
+                return global::Java.Lang.Object.GetObject<global::Android.Content.Context> (_members.StaticMethods.InvokeObjectMethod ("getApplicationContext.()Landroid/content/Context;", null).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             [Register ("setApplicationContext", "(Landroid/content/Context;)V", "")]

@@ -57,7 +57,7 @@ namespace com.garvetro.rdcframework.activities
 			if (item == null || !item.hasErrors ())
 				return;
 			var errors = item.getImageResultsFront ().Concat (item.getImageResultsBack ()).Where (r => !DepositItem.IsWarning (r));
-			android.widget.Toast.makeText (DepositModel.sharedInstance ().getApplicationContext (), string.Join ("\n", errors),
+			android.widget.Toast.makeText (DepositModel.getApplicationContext (), string.Join ("\n", errors),
 				android.widget.Toast.LENGTH_LONG).show ();
 		}
 	}

@@ -68,7 +68,7 @@ namespace com.garvetro.rdcframework.model
 
 		public static void setApplicationContext (android.content.Context context) => applicationContext = context;
 
-		public android.content.Context? getApplicationContext () => applicationContext;
+		public static android.content.Context? getApplicationContext () => applicationContext;
 
 		public DepositDatabase getDatabase () => database;
 

@@ -270,7 +270,7 @@ namespace com.garvetro.rdcframework.network
 
 		public virtual void getPDF (string strURL, NetworkQueueCallbackWithFile callback)
 		{
-			var context = Model.getApplicationContext ();
+			var context = DepositModel.getApplicationContext ();
 			Enqueue (() => Answer (() => {
 				if (context == null)
 					throw new java.lang.IllegalStateException ("no application context, so no cache folder");
@@ -283,7 +283,7 @@ namespace com.garvetro.rdcframework.network
 
 		public virtual void cleanupPDFDownloads ()
 		{
-			if (Model.getApplicationContext () is android.content.Context context)
+			if (DepositModel.getApplicationContext () is android.content.Context context)
 				foreach (var path in Directory.GetFiles (context.getCacheDir ().getPath (), PdfPrefix + "*.pdf"))
 					System.IO.File.Delete (path);
 		}
