@@ -2,212 +2,114 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Garvetro.Rdcframework.Model
-{
-	/// <java-name>
-	/// com/garvetro/rdcframework/model/DepositDao
-	/// </java-name>
-	[global::Android.Runtime.Register("com/garvetro/rdcframework/model/DepositDao", DoNotGenerateAcw = true)]
-	internal class DepositDaoInvoker : global::Com.Garvetro.Rdcframework.Model.DepositDao
-	{
+namespace Com.Garvetro.Rdcframework.Model {
 
-		/// <summary>
-		/// Member lookups are keyed by this JNI class name and by strings of the form
-		/// "name.signature". Both must match the Java class exactly, or the lookup fails at run
-		/// time.
-		/// </summary>
-		static readonly Java.Interop.JniPeerMembers _members = new Android.Runtime.XAPeerMembers ("com/garvetro/rdcframework/model/DepositDao", typeof (DepositDaoInvoker));
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.garvetro.rdcframework.model']/class[@name='DepositDao']"
+	[global::Android.Runtime.Register ("com/garvetro/rdcframework/model/DepositDao", DoNotGenerateAcw=true)]
+	public abstract class DepositDao : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/garvetro/rdcframework/model/DepositDao", typeof (DepositDao));
 
-		/// <summary>
-		/// Wraps a Java object that already exists. The transfer value says whether this wrapper
-		/// takes over the given reference or only borrows it.
-		/// </summary>
-		public DepositDaoInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		static Delegate? cb_getDepositByMember_Ljava_lang_String_;
+		static Delegate? cb_deleteDepositByMember_Ljava_lang_String_;
+		static Delegate? cb_insert_Lcom_dordador_model_DepositBase_;
+		static Delegate? cb_update_Lcom_dordador_model_DepositBase_;
 
-		/// <summary>
-		/// The name and JNI signature here must match the Java method exactly. The third string
-		/// names the handler that lets Java dispatch to a .NET override.
-		/// </summary>
-		[global::Android.Runtime.Register ("getDepositByMember", "(Ljava/lang/String;)Landroidx/lifecycle/LiveData;", "GetGetDepositByMember_Ljava_lang_String_Handler")]
-		public override unsafe global::AndroidX.Lifecycle.LiveData GetDepositByMember (string? member)
-		{
-			// Creates a local JNI reference for the string. The finally block deletes it on both
-			// the normal and the exception path, so repeated calls don't fill the local reference
-			// table.
-			IntPtr native_member = JNIEnv.NewString (member);
-			try {
-				// One argument slot per Java parameter. It lives on the stack only for this call.
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_member);
-				// Dispatches virtually on the Java object, so whichever Java class implements the
-				// DAO handles the query.
-				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getDepositByMember.(Ljava/lang/String;)Landroidx/lifecycle/LiveData;", this, __args);
-				// TransferLocalRef hands the returned local reference to the wrapper, so it must
-				// not be deleted here as well.
-				return global::Java.Lang.Object.GetObject<global::AndroidX.Lifecycle.LiveData> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-			} finally {
-				JNIEnv.DeleteLocalRef (native_member);
-			}
-		}
-
-		[global::Android.Runtime.Register ("deleteDepositByMember", "(Ljava/lang/String;)V", "GetDeleteDepositByMember_Ljava_lang_String_Handler")]
-		public override unsafe void DeleteDepositByMember (string? member)
-		{
-			IntPtr native_member = JNIEnv.NewString (member);
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_member);
-				// Same string ownership as the query above: the local reference is created for
-				// this call and released in finally.
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("deleteDepositByMember.(Ljava/lang/String;)V", this, __args);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_member);
-			}
-		}
-
-		[global::Android.Runtime.Register ("insert", "(Lcom/garvetro/rdcframework/model/DepositBase;)V", "GetInsert_Lcom_dordador_model_DepositBase_Handler")]
-		public override unsafe void Insert (global::Com.Garvetro.Rdcframework.Model.DepositBase? deposit)
-		{
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				// A null deposit is passed to Java as a null reference. The handle belongs to the
-				// deposit wrapper, so no local reference is created and none is deleted.
-				__args [0] = new JniArgumentValue ((deposit == null) ? IntPtr.Zero : deposit.Handle);
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("insert.(Lcom/garvetro/rdcframework/model/DepositBase;)V", this, __args);
-			} finally {
-				// Keeps the deposit wrapper reachable until the Java call returns, so its handle
-				// can't be released while Java still uses it.
-				global::System.GC.KeepAlive (deposit);
-			}
-		}
-
-		[global::Android.Runtime.Register ("update", "(Lcom/garvetro/rdcframework/model/DepositBase;)V", "GetUpdate_Lcom_dordador_model_DepositBase_Handler")]
-		public override unsafe void Update (global::Com.Garvetro.Rdcframework.Model.DepositBase? deposit)
-		{
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((deposit == null) ? IntPtr.Zero : deposit.Handle);
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("update.(Lcom/garvetro/rdcframework/model/DepositBase;)V", this, __args);
-			} finally {
-				global::System.GC.KeepAlive (deposit);
-			}
-		}
-
-		/// <summary>
-		/// Routes every member lookup in this invoker through the table bound to the DAO class
-		/// name.
-		/// </summary>
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
-		protected override global::System.Type ThresholdType => _members.ManagedPeerType;
-
-	}
-
-	/// <java-name>
-	/// com/garvetro/rdcframework/model/DepositDao_Impl
-	/// </java-name>
-	[global::Android.Runtime.Register ("com/garvetro/rdcframework/model/DepositDao_Impl", DoNotGenerateAcw=true)]
-	public sealed class DepositDao_Impl : global::Com.Garvetro.Rdcframework.Model.DepositDao
-	{
-		/// <summary>
-		/// Bound to the concrete Java class name, so lookups here resolve against that class, not
-		/// the abstract DAO.
-		/// </summary>
-		static readonly Java.Interop.JniPeerMembers _members = new Android.Runtime.XAPeerMembers ("com/garvetro/rdcframework/model/DepositDao_Impl", typeof (DepositDao_Impl));
-
-		/// <summary>
-		/// Hides the base class_ref so code typed against this class gets this class's JNI
-		/// reference.
-		/// </summary>
-		internal static new IntPtr class_ref {
-			get {
-				return _members.JniPeerType.PeerReference.Handle;
-			}
-		}
-
-		protected override IntPtr ThresholdClass {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		/// <summary>
-		/// Internal: instances only come from Java objects handed across, never from .NET
-		/// construction.
-		/// </summary>
-		internal DepositDao_Impl (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		/// <summary>
-		/// The empty handler string and the sealed class mean Java never calls back into a .NET
-		/// override of these methods.
-		/// </summary>
-		[global::Android.Runtime.Register ("getDepositByMember", "(Ljava/lang/String;)Landroidx/lifecycle/LiveData;", "")]
-		public override unsafe global::AndroidX.Lifecycle.LiveData GetDepositByMember (string? member)
-		{
-			IntPtr native_member = JNIEnv.NewString (member);
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_member);
-				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getDepositByMember.(Ljava/lang/String;)Landroidx/lifecycle/LiveData;", this, __args);
-				return global::Java.Lang.Object.GetObject<global::AndroidX.Lifecycle.LiveData> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-			} finally {
-				JNIEnv.DeleteLocalRef (native_member);
-			}
-		}
-
-		[global::Android.Runtime.Register ("deleteDepositByMember", "(Ljava/lang/String;)V", "")]
-		public override unsafe void DeleteDepositByMember (string? member)
-		{
-			IntPtr native_member = JNIEnv.NewString (member);
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_member);
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("deleteDepositByMember.(Ljava/lang/String;)V", this, __args);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_member);
-			}
-		}
-
-		[global::Android.Runtime.Register ("insert", "(Lcom/garvetro/rdcframework/model/DepositBase;)V", "")]
-		public override unsafe void Insert (global::Com.Garvetro.Rdcframework.Model.DepositBase? deposit)
-		{
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((deposit == null) ? IntPtr.Zero : deposit.Handle);
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("insert.(Lcom/garvetro/rdcframework/model/DepositBase;)V", this, __args);
-			} finally {
-				global::System.GC.KeepAlive (deposit);
-			}
-		}
-
-		[global::Android.Runtime.Register ("update", "(Lcom/garvetro/rdcframework/model/DepositBase;)V", "")]
-		public override unsafe void Update (global::Com.Garvetro.Rdcframework.Model.DepositBase? deposit)
-		{
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((deposit == null) ? IntPtr.Zero : deposit.Handle);
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("update.(Lcom/garvetro/rdcframework/model/DepositBase;)V", this, __args);
-			} finally {
-				global::System.GC.KeepAlive (deposit);
-			}
-		}
-
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }
 		}
 
-		/// <summary>
-		/// Static property backed by a static Java method. Each read crosses JNI and builds a new
-		/// list wrapper over the returned reference.
-		/// </summary>
-		public static unsafe global::System.Collections.Generic.IList<global::Java.Lang.Class> RequiredConverters {
-			[global::Android.Runtime.Register ("getRequiredConverters", "()Ljava/util/List;", "")]
-			get {
-				const string __id = "getRequiredConverters.()Ljava/util/List;";
-				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-				return global::Android.Runtime.JavaList<global::Java.Lang.Class>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected DepositDao (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		static Delegate GetGetDepositByMember_Ljava_lang_String_Handler ()
+		{
+			if (cb_getDepositByMember_Ljava_lang_String_ == null)
+				cb_getDepositByMember_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_L (n_GetDepositByMember_Ljava_lang_String_));
+			return cb_getDepositByMember_Ljava_lang_String_;
+		}
+
+		static IntPtr n_GetDepositByMember_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_member)
+		{
+			var self = global::Java.Lang.Object.GetObject<DepositDao> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var member = JNIEnv.GetString (native_member, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (self.GetDepositByMember (member));
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.garvetro.rdcframework.model']/class[@name='DepositDao']/method[@name='getDepositByMember' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("getDepositByMember", "(Ljava/lang/String;)Landroidx/lifecycle/LiveData;", "GetGetDepositByMember_Ljava_lang_String_Handler")]
+		public abstract global::AndroidX.Lifecycle.LiveData GetDepositByMember (string? member);
+
+		static Delegate GetDeleteDepositByMember_Ljava_lang_String_Handler ()
+		{
+			if (cb_deleteDepositByMember_Ljava_lang_String_ == null)
+				cb_deleteDepositByMember_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_V (n_DeleteDepositByMember_Ljava_lang_String_));
+			return cb_deleteDepositByMember_Ljava_lang_String_;
+		}
+
+		static void n_DeleteDepositByMember_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_member)
+		{
+			var self = global::Java.Lang.Object.GetObject<DepositDao> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var member = JNIEnv.GetString (native_member, JniHandleOwnership.DoNotTransfer);
+			self.DeleteDepositByMember (member);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.garvetro.rdcframework.model']/class[@name='DepositDao']/method[@name='deleteDepositByMember' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("deleteDepositByMember", "(Ljava/lang/String;)V", "GetDeleteDepositByMember_Ljava_lang_String_Handler")]
+		public abstract void DeleteDepositByMember (string? member);
+
+		static Delegate GetInsert_Lcom_dordador_model_DepositBase_Handler ()
+		{
+			if (cb_insert_Lcom_dordador_model_DepositBase_ == null)
+				cb_insert_Lcom_dordador_model_DepositBase_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_V (n_Insert_Lcom_dordador_model_DepositBase_));
+			return cb_insert_Lcom_dordador_model_DepositBase_;
+		}
+
+		static void n_Insert_Lcom_dordador_model_DepositBase_ (IntPtr jnienv, IntPtr native__this, IntPtr native_deposit)
+		{
+			var self = global::Java.Lang.Object.GetObject<DepositDao> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var deposit = global::Java.Lang.Object.GetObject<global::Com.Garvetro.Rdcframework.Model.DepositBase> (native_deposit, JniHandleOwnership.DoNotTransfer);
+			self.Insert (deposit);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.garvetro.rdcframework.model']/class[@name='DepositDao']/method[@name='insert' and count(parameter)=1 and parameter[1][@type='com.garvetro.rdcframework.model.DepositBase']]"
+		[Register ("insert", "(Lcom/garvetro/rdcframework/model/DepositBase;)V", "GetInsert_Lcom_dordador_model_DepositBase_Handler")]
+		public abstract void Insert (global::Com.Garvetro.Rdcframework.Model.DepositBase? deposit);
+
+		static Delegate GetUpdate_Lcom_dordador_model_DepositBase_Handler ()
+		{
+			if (cb_update_Lcom_dordador_model_DepositBase_ == null)
+				cb_update_Lcom_dordador_model_DepositBase_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_V (n_Update_Lcom_dordador_model_DepositBase_));
+			return cb_update_Lcom_dordador_model_DepositBase_;
+		}
+
+		static void n_Update_Lcom_dordador_model_DepositBase_ (IntPtr jnienv, IntPtr native__this, IntPtr native_deposit)
+		{
+			var self = global::Java.Lang.Object.GetObject<DepositDao> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var deposit = global::Java.Lang.Object.GetObject<global::Com.Garvetro.Rdcframework.Model.DepositBase> (native_deposit, JniHandleOwnership.DoNotTransfer);
+			self.Update (deposit);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.garvetro.rdcframework.model']/class[@name='DepositDao']/method[@name='update' and count(parameter)=1 and parameter[1][@type='com.garvetro.rdcframework.model.DepositBase']]"
+		[Register ("update", "(Lcom/garvetro/rdcframework/model/DepositBase;)V", "GetUpdate_Lcom_dordador_model_DepositBase_Handler")]
+		public abstract void Update (global::Com.Garvetro.Rdcframework.Model.DepositBase? deposit);
 	}
 }
