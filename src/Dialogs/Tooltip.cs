@@ -450,8 +450,7 @@ namespace Com.Garvetro.Rdcframework.Dialogs
                 try
                 {
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                    // A null anchor reaches Java as a null reference. The shown code does not
-                    // check it.
+                    // A null anchor reaches Java as a null reference; nothing here checks it.
                     __args[0] = new JniArgumentValue((anchor == null) ? IntPtr.Zero : ((global::Java.Lang.Object)anchor).Handle);
                     return global::Java.Lang.Object.GetObject<global::Com.Garvetro.Rdcframework.Dialogs.Tooltip.TooltipBuilder>(_members.InstanceMethods.InvokeVirtualObjectMethod("setAnchor.(Landroid/view/View;)Lcom/garvetro/rdcframework/dialogs/Tooltip$TooltipBuilder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
                 }

@@ -23,16 +23,15 @@ namespace Com.Garvetro.Rdcframework.Model
 		[global::Android.Runtime.Register ("accountNumber")]
 		public string? AccountNumber {
 			get {
-				var __id = _members.InstanceFields.GetObjectValue ("accountNumber.Ljava/lang/String;", this);
-				return JNIEnv.GetString (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				var __v = _members.InstanceFields.GetObjectValue ("accountNumber.Ljava/lang/String;", this);
+				return JNIEnv.GetString (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// The Java field keeps its own reference once SetValue stores it, so the local
 				// reference can be deleted right after.
 				IntPtr native_value = JNIEnv.NewString (value);
-				var __id = new JniObjectReference (native_value);
 				try {
-					_members.InstanceFields.SetValue ("accountNumber.Ljava/lang/String;", this, __id);
+					_members.InstanceFields.SetValue ("accountNumber.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -42,14 +41,13 @@ namespace Com.Garvetro.Rdcframework.Model
 		[global::Android.Runtime.Register ("adminReleaseTimestamp")]
 		public string? AdminReleaseTimestamp {
 			get {
-				var __id = _members.InstanceFields.GetObjectValue ("adminReleaseTimestamp.Ljava/lang/String;", this);
-				return JNIEnv.GetString (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				var __v = _members.InstanceFields.GetObjectValue ("adminReleaseTimestamp.Ljava/lang/String;", this);
+				return JNIEnv.GetString (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
-				var __id = new JniObjectReference (native_value);
 				try {
-					_members.InstanceFields.SetValue ("adminReleaseTimestamp.Ljava/lang/String;", this, __id);
+					_members.InstanceFields.SetValue ("adminReleaseTimestamp.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -86,14 +84,13 @@ namespace Com.Garvetro.Rdcframework.Model
 		[global::Android.Runtime.Register ("depositStatus")]
 		public string? DepositStatus {
 			get {
-				var __id = _members.InstanceFields.GetObjectValue ("depositStatus.Ljava/lang/String;", this);
-				return JNIEnv.GetString (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				var __v = _members.InstanceFields.GetObjectValue ("depositStatus.Ljava/lang/String;", this);
+				return JNIEnv.GetString (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
-				var __id = new JniObjectReference (native_value);
 				try {
-					_members.InstanceFields.SetValue ("depositStatus.Ljava/lang/String;", this, __id);
+					_members.InstanceFields.SetValue ("depositStatus.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -116,14 +113,13 @@ namespace Com.Garvetro.Rdcframework.Model
 		[global::Android.Runtime.Register ("member")]
 		public string? Member {
 			get {
-				var __id = _members.InstanceFields.GetObjectValue ("member.Ljava/lang/String;", this);
-				return JNIEnv.GetString (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				var __v = _members.InstanceFields.GetObjectValue ("member.Ljava/lang/String;", this);
+				return JNIEnv.GetString (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
-				var __id = new JniObjectReference (native_value);
 				try {
-					_members.InstanceFields.SetValue ("member.Ljava/lang/String;", this, __id);
+					_members.InstanceFields.SetValue ("member.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -133,14 +129,13 @@ namespace Com.Garvetro.Rdcframework.Model
 		[global::Android.Runtime.Register ("memo")]
 		public string? Memo {
 			get {
-				var __id = _members.InstanceFields.GetObjectValue ("memo.Ljava/lang/String;", this);
-				return JNIEnv.GetString (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				var __v = _members.InstanceFields.GetObjectValue ("memo.Ljava/lang/String;", this);
+				return JNIEnv.GetString (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
-				var __id = new JniObjectReference (native_value);
 				try {
-					_members.InstanceFields.SetValue ("memo.Ljava/lang/String;", this, __id);
+					_members.InstanceFields.SetValue ("memo.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -150,14 +145,13 @@ namespace Com.Garvetro.Rdcframework.Model
 		[global::Android.Runtime.Register ("notes")]
 		public string? Notes {
 			get {
-				var __id = _members.InstanceFields.GetObjectValue ("notes.Ljava/lang/String;", this);
-				return JNIEnv.GetString (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				var __v = _members.InstanceFields.GetObjectValue ("notes.Ljava/lang/String;", this);
+				return JNIEnv.GetString (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
-				var __id = new JniObjectReference (native_value);
 				try {
-					_members.InstanceFields.SetValue ("notes.Ljava/lang/String;", this, __id);
+					_members.InstanceFields.SetValue ("notes.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -167,14 +161,13 @@ namespace Com.Garvetro.Rdcframework.Model
 		[global::Android.Runtime.Register ("releaseTimestamp")]
 		public string? ReleaseTimestamp {
 			get {
-				var __id = _members.InstanceFields.GetObjectValue ("releaseTimestamp.Ljava/lang/String;", this);
-				return JNIEnv.GetString (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				var __v = _members.InstanceFields.GetObjectValue ("releaseTimestamp.Ljava/lang/String;", this);
+				return JNIEnv.GetString (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
-				var __id = new JniObjectReference (native_value);
 				try {
-					_members.InstanceFields.SetValue ("releaseTimestamp.Ljava/lang/String;", this, __id);
+					_members.InstanceFields.SetValue ("releaseTimestamp.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}

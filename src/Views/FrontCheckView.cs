@@ -221,10 +221,10 @@ namespace Com.Garvetro.Rdcframework.Views
 			return cb_setIsPreview_Z;
 		}
 
-		static void n_SetIsPreview_Z (IntPtr jnienv, IntPtr native__this, bool p)
+		static void n_SetIsPreview_Z (IntPtr jnienv, IntPtr native__this, bool isPreview)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Garvetro.Rdcframework.Views.FrontCheckView> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			__this.IsPreview = p;
+			__this.IsPreview = isPreview;
 		}
 #pragma warning restore 0169
 

@@ -23,8 +23,8 @@ namespace Com.Garvetro.Viplibrary {
         [Register ("topLeft")]
         public Point TopLeft {
             get {
-                JniObjectReference field = _members.InstanceFields.GetObjectValue ("topLeft.Landroid/graphics/Point;", this);
-                return Java.Lang.Object.GetObject<Point> (field.Handle, JniHandleOwnership.TransferLocalRef);
+                JniObjectReference fieldValue = _members.InstanceFields.GetObjectValue ("topLeft.Landroid/graphics/Point;", this);
+                return Java.Lang.Object.GetObject<Point> (fieldValue.Handle, JniHandleOwnership.TransferLocalRef);
             }
             set {
                 // The temporary local reference is deleted in finally, so it is released even if
@@ -42,8 +42,8 @@ namespace Com.Garvetro.Viplibrary {
         [Register ("topRight")]
         public Point TopRight {
             get {
-                JniObjectReference field = _members.InstanceFields.GetObjectValue ("topRight.Landroid/graphics/Point;", this);
-                return Java.Lang.Object.GetObject<Point> (field.Handle, JniHandleOwnership.TransferLocalRef);
+                JniObjectReference fieldValue = _members.InstanceFields.GetObjectValue ("topRight.Landroid/graphics/Point;", this);
+                return Java.Lang.Object.GetObject<Point> (fieldValue.Handle, JniHandleOwnership.TransferLocalRef);
             }
             set {
                 IntPtr valueHandle = JNIEnv.ToLocalJniHandle (value);
@@ -58,8 +58,8 @@ namespace Com.Garvetro.Viplibrary {
         [Register ("bottomLeft")]
         public Point BottomLeft {
             get {
-                JniObjectReference field = _members.InstanceFields.GetObjectValue ("bottomLeft.Landroid/graphics/Point;", this);
-                return Java.Lang.Object.GetObject<Point> (field.Handle, JniHandleOwnership.TransferLocalRef);
+                JniObjectReference fieldValue = _members.InstanceFields.GetObjectValue ("bottomLeft.Landroid/graphics/Point;", this);
+                return Java.Lang.Object.GetObject<Point> (fieldValue.Handle, JniHandleOwnership.TransferLocalRef);
             }
             set {
                 IntPtr valueHandle = JNIEnv.ToLocalJniHandle (value);
@@ -74,8 +74,8 @@ namespace Com.Garvetro.Viplibrary {
         [Register ("bottomRight")]
         public Point BottomRight {
             get {
-                JniObjectReference field = _members.InstanceFields.GetObjectValue ("bottomRight.Landroid/graphics/Point;", this);
-                return Java.Lang.Object.GetObject<Point> (field.Handle, JniHandleOwnership.TransferLocalRef);
+                JniObjectReference fieldValue = _members.InstanceFields.GetObjectValue ("bottomRight.Landroid/graphics/Point;", this);
+                return Java.Lang.Object.GetObject<Point> (fieldValue.Handle, JniHandleOwnership.TransferLocalRef);
             }
             set {
                 IntPtr valueHandle = JNIEnv.ToLocalJniHandle (value);
