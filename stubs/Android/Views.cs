@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's Android.Views.View and Android.Widget.PopupWindow; the Java side is in stubs/java.
+// Stand-in for Mono.Android's Android.Views.View and Android.Util.IAttributeSet; the Java side is in stubs/java.
 using System;
 using Android.Runtime;
 

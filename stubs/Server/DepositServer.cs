@@ -164,8 +164,8 @@ namespace Server
 					deposit.Items [itemId] = item = new Item (itemId);
 				item.Amount = form.Has ("amount") ? form.Number ("amount") : item.Amount;
 				item.AmountCAR = form.Has ("amountCAR") ? form.Number ("amountCAR") : item.AmountCAR;
-				item.Front = form.File ("front")?.Length ?? item.Front;
-				item.Back = form.File ("back")?.Length ?? item.Back;
+				item.FrontImageSize = form.File ("front")?.Length ?? item.FrontImageSize;
+				item.BackImageSize = form.File ("back")?.Length ?? item.BackImageSize;
 				var answer = item.Json ();
 				answer ["depositId"] = deposit.Id;
 				return answer;
@@ -284,21 +284,21 @@ namespace Server
 		sealed class Item (long id)
 		{
 			public double Amount, AmountCAR;
-			public int Front, Back;
+			public int FrontImageSize, BackImageSize;
 			public long Id => id;
 
 			public IEnumerable<string> Reasons ()
 			{
-				if (Front == 0)
+				if (FrontImageSize == 0)
 					yield return $"item {id} has no front image";
-				if (Back == 0)
+				if (BackImageSize == 0)
 					yield return $"item {id} has no back image";
 				if (Amount != AmountCAR)
 					yield return $"item {id} amount {Money (Amount)} differs from its CAR amount {Money (AmountCAR)}";
 			}
 
 			public JsonObject Json () => new () {
-				["itemId"] = id, ["amount"] = Amount, ["amountCAR"] = AmountCAR, ["frontImageSize"] = Front, ["backImageSize"] = Back,
+				["itemId"] = id, ["amount"] = Amount, ["amountCAR"] = AmountCAR, ["frontImageSize"] = FrontImageSize, ["backImageSize"] = BackImageSize,
 			};
 		}
 

@@ -123,7 +123,7 @@ public class NetworkSendTests : IDisposable
 	}
 
 	/// <summary>The account's deposit with items of these amounts and CAR amounts, each with both images.</summary>
-	(Deposit, DepositItem []) Deposit (params (double Amount, double Car) [] amounts)
+	(Deposit, DepositItem []) DepositWithItems (params (double Amount, double Car) [] amounts)
 	{
 		model.InsertDeposit ();
 		var deposit = (Deposit) model.GetDepositByMember (account).Value!;
@@ -163,7 +163,7 @@ public class NetworkSendTests : IDisposable
 	[Fact]
 	public void DepositIsOpenedFilledCommittedOrHeldAndDeleted ()
 	{
-		var (deposit, items) = Deposit ((125.5, 125.5), (40, 45));
+		var (deposit, items) = DepositWithItems ((125.5, 125.5), (40, 45));
 		Ok (c => queue.SendDepositInit (deposit, c));
 		Assert.Equal (1001, model.DepositId);
 
@@ -202,7 +202,7 @@ public class NetworkSendTests : IDisposable
 	[Fact]
 	public void HistoryReportsAndTheirPdfsComeFromTheServer ()
 	{
-		var (deposit, items) = Deposit ((20, 25));
+		var (deposit, items) = DepositWithItems ((20, 25));
 		Ok (c => queue.SendDepositInit (deposit, c));
 		SendImages (deposit, items [0]);
 		Ok (c => queue.SendDepositCommit (deposit, c));

@@ -62,17 +62,17 @@ namespace java.lang
 
 		public string name ()
 		{
-			Name ();
+			Resolve ();
 			return constantName!;
 		}
 
 		public int ordinal ()
 		{
-			Name ();
+			Resolve ();
 			return constantOrdinal;
 		}
 
-		void Name ()
+		void Resolve ()
 		{
 			if (constantName != null)
 				return;

@@ -29,8 +29,8 @@ namespace com.garvetro.rdcframework.dialogs
 			this.associatedPreference = associatedPreference;
 			var paint = new android.text.TextPaint ();
 			paint.setTextSize (14);
-			float text = Math.Max (paint.measureText (messageText ?? ""), paint.measureText (dismissalText ?? ""));
-			contentView.layout (0, 0, (int) text + 2 * Padding, (int) (2 * paint.getTextSize ()) + 2 * Padding);
+			float textWidth = Math.Max (paint.measureText (messageText ?? ""), paint.measureText (dismissalText ?? ""));
+			contentView.layout (0, 0, (int) textWidth + 2 * Padding, (int) (2 * paint.getTextSize ()) + 2 * Padding);
 		}
 
 		static SharedPreferences Prefs (Context context) => context.getApplicationContext ().getSharedPreferences (RDCConstants.RDC_SETTINGS_FILE, 0);

@@ -25,8 +25,8 @@ namespace com.garvetro.rdcframework.viewmodel
 		public DepositViewModel ()
 		{
 			totals.addSource (items, _ => totals.setValue (new java.lang.Double (Items ().Cast<DepositItem> ().Sum (i => i.getAmount ()))));
-			header.addSource (items, _ => Header ());
-			header.addSource (selectedItemIndex, _ => Header ());
+			header.addSource (items, _ => UpdateHeader ());
+			header.addSource (selectedItemIndex, _ => UpdateHeader ());
 			deposit.addSource (model.getCurrentAccount (), Follow);
 		}
 
@@ -44,7 +44,7 @@ namespace com.garvetro.rdcframework.viewmodel
 
 		int Index () => ((java.lang.Integer) selectedItemIndex.getValue ()!).intValue ();
 
-		void Header ()
+		void UpdateHeader ()
 		{
 			int count = Items ().Count;
 			header.setValue ($"Item {(count == 0 ? 0 : Index () + 1)} of {count}");
