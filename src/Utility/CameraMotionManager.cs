@@ -242,7 +242,7 @@ namespace Com.Garvetro.Rdcframework.Utility {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("stopTrackingMotion.()V", this, null);
 		}
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.garvetro.rdcframework.utility']/class[@name='CameraMotionManager']"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.garvetro.rdcframework.utility']/class[@name='CameraMotionManager']/constructor[@name='CameraMotionManager' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[Register (".ctor", "(Landroid/content/Context;)V", "")]
 		public unsafe CameraMotionManager (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
